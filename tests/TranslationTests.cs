@@ -32,6 +32,15 @@ namespace Tests
         [InlineData(99, "gm.pwn(8) : error 099: something new",
             "Neznámá chyba",
             "Unknown error")]
+        [InlineData(87, "gm.pwn(9) : error 087: unknown state \"idle\" for automaton \"door\"",
+            "Neznámý stav \"idle\" pro automat \"door\".",
+            "Unknown state \"idle\" for automaton \"door\".")]
+        [InlineData(200, "gm.pwn(10) : warning 200: symbol \"averyverylongname\" is truncated to 31 characters",
+            "Symbol \"averyverylongname\" je zkrácen na 31 znaků.",
+            "Symbol \"averyverylongname\" is truncated to 31 characters.")]
+        [InlineData(209, "gm.pwn(11) : warning 209: function \"main\" should return a value",
+            "Funkce \"main\" by měla vracet nějakou hodnotu.",
+            "Function \"main\" should return a value.")]
         public void TranslatesEachKindOfCase(int cu, string radek, string cestina, string english)
         {
             Assert.Equal(cestina, new Cestina.Main().chybaToString(cu, radek));

@@ -375,10 +375,10 @@ namespace Cestina
 				case 87:
 				indexOd = radek.LastIndexOf("unknown state");
 				indexTo = radek.LastIndexOf("for automaton");
-				// The offset 13 equals the length of "unknown state" with no extra space, so pom
-				// keeps the separating space. The length indexTo-indexOd-14 ends before the space
+				// The offset 14 skips "unknown state" plus a space. The length indexTo-indexOd-15
+				// ends before the space
 				// ahead of "for automaton". The offset 14 skips "for automaton" plus a space.
-				pom = radek.Substring(indexOd+13,indexTo-indexOd-14);
+				pom = radek.Substring(indexOd+14,indexTo-indexOd-15);
 				pom2 = radek.Substring(indexTo+14);
 				vystup = "Neznámý stav "+pom+" pro automat "+pom2+".";
 				break;
@@ -467,9 +467,8 @@ namespace Cestina
 				int indexDo = radek.LastIndexOf("characters");
 				pom = radek.Substring(indexOd+7,indexTo-indexOd-7);
 				// The offset 17 skips the whole " is truncated to " text (17 characters). The
-				// count then runs up to the start of "characters" and keeps the space before that
-				// word.
-				pom2 = radek.Substring(indexTo+17,indexDo-indexTo-17);
+				// count then runs up to the space before "characters".
+				pom2 = radek.Substring(indexTo+17,indexDo-indexTo-18);
 				vystup = "Symbol "+pom+" je zkrácen na "+pom2+" znaků.";
 				break;
 				case 201:
@@ -504,7 +503,8 @@ namespace Cestina
 				break;
 				case 209:
 				indexOd = radek.LastIndexOf("function");
-				pom = radek.Substring(indexOd+9);
+				indexTo = radek.LastIndexOf(" should return");
+				pom = radek.Substring(indexOd+9,indexTo-indexOd-9);
 				vystup = "Funkce "+pom+" by měla vracet nějakou hodnotu.";
 				break;
 				case 210:

@@ -477,13 +477,13 @@ namespace English
                    break;
                // "symbol " already ends in a space, so +7 lands on the name, and the name runs up
                // to " is truncated". The 17-char span " is truncated to " is skipped with +17.
-               // temp2 runs up to "characters" and so still carries the space before that word.
+               // temp2 runs up to the space before "characters".
                case 200:
                    cutPoint1 = radek.LastIndexOf("symbol ");
                    cutPoint2 = radek.LastIndexOf(" is truncated");
                    cutPoint3 = radek.LastIndexOf("characters");
                    temp1 = radek.Substring(cutPoint1 + 7, cutPoint2 - cutPoint1 - 7);
-                   temp2 = radek.Substring(cutPoint2 + 17, cutPoint3 - cutPoint2 - 17);
+                   temp2 = radek.Substring(cutPoint2 + 17, cutPoint3 - cutPoint2 - 18);
                    agregat = "Symbol " + temp1 + " is truncated to " + temp2 + " characters.";
                    break;
                case 201:
@@ -518,7 +518,8 @@ namespace English
                    break;
                case 209:
                    cutPoint1 = radek.LastIndexOf("function");
-                   temp1 = radek.Substring(cutPoint1 + 9);
+                   cutPoint2 = radek.LastIndexOf(" should return");
+                   temp1 = radek.Substring(cutPoint1 + 9, cutPoint2 - cutPoint1 - 9);
                    agregat = "Function " + temp1 + " should return a value.";
                    break;
                case 210:
