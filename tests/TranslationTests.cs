@@ -32,6 +32,7 @@ namespace Tests
         [InlineData(99, "gm.pwn(8) : error 099: something new",
             "Neznámá chyba",
             "Unknown error")]
+        // cuts that once kept a stray space or the rest of the line
         [InlineData(87, "gm.pwn(9) : error 087: unknown state \"idle\" for automaton \"door\"",
             "Neznámý stav \"idle\" pro automat \"door\".",
             "Unknown state \"idle\" for automaton \"door\".")]
