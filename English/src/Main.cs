@@ -25,12 +25,12 @@ namespace English
        {
            // Stays empty only until a case or the default assigns it, so the method never returns
            // string.Empty.
-           string agregat = string.Empty;
+           string message = string.Empty;
            int cutPoint1 = 0;
            int cutPoint2 = 0;
            int cutPoint3 = 0;
-           string temp1 = string.Empty;
-           string temp2 = string.Empty;
+           string detail1 = string.Empty;
+           string detail2 = string.Empty;
            // Markers are searched with LastIndexOf, so when a word occurs more than once the last
            // occurrence wins. If a marker is absent, the result is -1. A one-argument Substring
            // then starts at offset-1 instead of throwing, and quotes a wrong piece of the line. A
@@ -40,27 +40,27 @@ namespace English
            switch (cu)
            {
                case 0:
-                   agregat = "Scpack does not like empty strings.";
+                   message = "Scpack does not like empty strings.";
                    break;
                // The token text sits between "expected token:" (15 chars, +1 for the space = 16)
                // and ", but found" (11 chars, +1 = 12). For example, if cutPoint2 = 10 and
-               // cutPoint3 = 30, temp1 = radek.Substring(26, 4). cutPoint1 is computed but never
+               // cutPoint3 = 30, detail1 = radek.Substring(26, 4). cutPoint1 is computed but never
                // read.
                case 1:
                    cutPoint1 = radek.LastIndexOf("expected");
                    cutPoint2 = radek.LastIndexOf("expected token:");
                    cutPoint3 = radek.LastIndexOf(", but found");
-                   temp1 = radek.Substring(cutPoint2 + 16, cutPoint3 - cutPoint2 - 16);
+                   detail1 = radek.Substring(cutPoint2 + 16, cutPoint3 - cutPoint2 - 16);
                    // Takes the found text up to the end of the line. Its length is the total
                    // length minus the start index cutPoint3 + 12.
-                   temp2 = radek.Substring(cutPoint3 + 12, radek.Length - cutPoint3 - 12);
-                   agregat = "Expected token: " + temp1 + ", but found " + temp2 + ".";
+                   detail2 = radek.Substring(cutPoint3 + 12, radek.Length - cutPoint3 - 12);
+                   message = "Expected token: " + detail1 + ", but found " + detail2 + ".";
                    break;
                case 2:
-                   agregat = "Only a single statement (or expression) can follow each [case].";
+                   message = "Only a single statement (or expression) can follow each [case].";
                    break;
                case 3:
-                   agregat = "Declaration of a local variable must appear in a compound block.";
+                   message = "Declaration of a local variable must appear in a compound block.";
                    break;
                // "function" is 8 chars, so the name starts at cutPoint1 + 9. The length cutPoint2
                // - 10 - cutPoint1 equals (cutPoint2 - 1) - (cutPoint1 + 9), which also drops the
@@ -69,216 +69,216 @@ namespace English
                case 4:
                    cutPoint1 = radek.LastIndexOf("function");
                    cutPoint2 = radek.LastIndexOf("is not implemented.");
-                   temp1 = radek.Substring(cutPoint1 + 9 , cutPoint2 - 10 - cutPoint1);
-                   agregat = "Function " + temp1 + " is not implemented.";
+                   detail1 = radek.Substring(cutPoint1 + 9 , cutPoint2 - 10 - cutPoint1);
+                   message = "Function " + detail1 + " is not implemented.";
                    break;
                case 5:
-                   agregat = "Function may not have arguments.";
+                   message = "Function may not have arguments.";
                    break;
                case 6:
-                   agregat = "Must be assigned to an array.";
+                   message = "Must be assigned to an array.";
                    break;
                case 7:
-                   agregat = "Operator cannot be redefined.";
+                   message = "Operator cannot be redefined.";
                    break;
                case 8:
-                   agregat = "Must be a constant expression; assumed zero.";
+                   message = "Must be a constant expression; assumed zero.";
                    break;
                case 9:
-                   agregat = "Invalid array size (negative, zero or out of bounds).";
+                   message = "Invalid array size (negative, zero or out of bounds).";
                    break;
                case 10:
-                   agregat = "Invalid function or declaration.";
+                   message = "Invalid function or declaration.";
                    break;
                case 11:
-                   agregat = "Invalid outside functions.";
+                   message = "Invalid outside functions.";
                    break;
                case 12:
-                   agregat = "Invalid function call, not a valid address.";
+                   message = "Invalid function call, not a valid address.";
                    break;
                case 13:
-                   agregat = "No entry point (no public functions).";
+                   message = "No entry point (no public functions).";
                    break;
                case 14:
-                   agregat = "Invalid statement; not in switch.";
+                   message = "Invalid statement; not in switch.";
                    break;
                case 15:
-                   agregat = "[default] case must be the last case in switch statement.";
+                   message = "[default] case must be the last case in switch statement.";
                    break;
                case 16:
-                   agregat = "Multiple defaults in [switch]";
+                   message = "Multiple defaults in [switch]";
                    break;
                // The single-marker cases below take everything after the marker to the end of the
                // line. Whatever trails the detail in radek is copied into the message as is.
                case 17:
                    cutPoint1 = radek.LastIndexOf("undefined symbol");
-                   temp1 = radek.Substring(cutPoint1 + 17);
-                   agregat = "Undefined symbol " + temp1 + ".";
+                   detail1 = radek.Substring(cutPoint1 + 17);
+                   message = "Undefined symbol " + detail1 + ".";
                    break;
                case 18:
-                   agregat = "Initialization data exceeds declared size.";
+                   message = "Initialization data exceeds declared size.";
                    break;
                case 19:
                    cutPoint1 = radek.LastIndexOf("label:");
-                   temp1 = radek.Substring(cutPoint1 + 7);
-                   agregat = "Not a label: " + temp1 + ".";
+                   detail1 = radek.Substring(cutPoint1 + 7);
+                   message = "Not a label: " + detail1 + ".";
                    break;
                case 20:
                    cutPoint1 = radek.LastIndexOf("invalid symbol name");
-                   temp1 = radek.Substring(cutPoint1 + 20);
-                   agregat = "Invalid symbol name " + temp1 + ".";
+                   detail1 = radek.Substring(cutPoint1 + 20);
+                   message = "Invalid symbol name " + detail1 + ".";
                    break;
                case 21:
-                   agregat = "Symbol is defined.";
+                   message = "Symbol is defined.";
                    break;
                case 22:
-                   agregat = "Must be value (non-constant).";
+                   message = "Must be value (non-constant).";
                    break;
                case 23:
-                   agregat = "Array assignment must be simple assignment.";
+                   message = "Array assignment must be simple assignment.";
                    break;
                case 24:
-                   agregat = "[break] or [continue] is out of context.";
+                   message = "[break] or [continue] is out of context.";
                    break;
                case 25:
-                   agregat = "Function heading differs from prototype.";
+                   message = "Function heading differs from prototype.";
                    break;
                case 26:
-                   agregat = "No matching [#if...].";
+                   message = "No matching [#if...].";
                    break;
                case 27:
-                   agregat = "Invalid character constant.";
+                   message = "Invalid character constant.";
                    break;
                case 28:
                    cutPoint1 = radek.LastIndexOf("subscripts):");
-                   temp1 = radek.Substring(cutPoint1 + 13);
-                   agregat = "Invalid subscript (not an array or too many subscripts): " + temp1 + ".";
+                   detail1 = radek.Substring(cutPoint1 + 13);
+                   message = "Invalid subscript (not an array or too many subscripts): " + detail1 + ".";
                    break;
                case 29:
-                   agregat = "Invalid expression, assumed zero.";
+                   message = "Invalid expression, assumed zero.";
                    break;
                case 30:
                    cutPoint1 = radek.LastIndexOf("line");
-                   temp1 = radek.Substring(cutPoint1 + 5);
+                   detail1 = radek.Substring(cutPoint1 + 5);
                    // Messages that open a parenthesis here never add the closing ")". It appears
                    // only if the copied tail of radek already carries one. The same holds for
                    // every "(variable", "(argument", "(symbol" and "(value" message below.
-                   agregat = "Compound statement not closed at the end of file (started at line " + temp1 + ".";
+                   message = "Compound statement not closed at the end of file (started at line " + detail1 + ".";
                    break;
                case 31:
-                   agregat = "Unknown directive.";
+                   message = "Unknown directive.";
                    break;
                case 32:
                    // "(variable" is 9 chars, so +10 skips it and the following space. The same 9+1
                    // applies to "(argument" and "(function". "(symbol" is 7 chars, hence +8, and
                    // "(value" is 6, hence +7.
                    cutPoint1 = radek.LastIndexOf("(variable");
-                   temp1 = radek.Substring(cutPoint1 + 10);
-                   agregat = "Array index out of bounds (variable " + temp1 + ".";
+                   detail1 = radek.Substring(cutPoint1 + 10);
+                   message = "Array index out of bounds (variable " + detail1 + ".";
                    break;
                case 33:
                    cutPoint1 = radek.LastIndexOf("(variable");
-                   temp1 = radek.Substring(cutPoint1 + 10);
-                   agregat = "Array must be indexed (variable " + temp1 + ".";
+                   detail1 = radek.Substring(cutPoint1 + 10);
+                   message = "Array must be indexed (variable " + detail1 + ".";
                    break;
                case 34:
                    cutPoint1 = radek.LastIndexOf("(argument");
-                   temp1 = radek.Substring(cutPoint1 + 10);
-                   agregat = "Argument does not have a default value (argument " + temp1 + ".";
+                   detail1 = radek.Substring(cutPoint1 + 10);
+                   message = "Argument does not have a default value (argument " + detail1 + ".";
                    break;
                case 35:
                    cutPoint1 = radek.LastIndexOf("(argument");
-                   temp1 = radek.Substring(cutPoint1 + 10);
-                   agregat = "Argument type mismatch (argument " + temp1 + ".";
+                   detail1 = radek.Substring(cutPoint1 + 10);
+                   message = "Argument type mismatch (argument " + detail1 + ".";
                    break;
                case 36:
-                   agregat = "Empty statement.";
+                   message = "Empty statement.";
                    break;
                case 37:
-                   agregat = "Invalid string (possibly non-terminated string).";
+                   message = "Invalid string (possibly non-terminated string).";
                    break;
                case 38:
-                   agregat = "Extra characters on line.";
+                   message = "Extra characters on line.";
                    break;
                case 39:
-                   agregat = "Constant symbol has no size.";
+                   message = "Constant symbol has no size.";
                    break;
                case 40:
                    cutPoint1 = radek.LastIndexOf("(value");
-                   temp1 = radek.Substring(cutPoint1 + 7); 
-                   agregat = "Duplicate [case] label (value " + temp1 + ".";
+                   detail1 = radek.Substring(cutPoint1 + 7); 
+                   message = "Duplicate [case] label (value " + detail1 + ".";
                    break;
                case 41:
-                   agregat = "Invalid ellipsis, array size is not known.";
+                   message = "Invalid ellipsis, array size is not known.";
                    break;
                case 42:
-                   agregat = "Invalid combination of class specifiers.";
+                   message = "Invalid combination of class specifiers.";
                    break;
                case 43:
-                   agregat = "Character constant exceeds range for packed string.";
+                   message = "Character constant exceeds range for packed string.";
                    break;
                case 44:
-                   agregat = "Positional parameters must precede all named parameters.";
+                   message = "Positional parameters must precede all named parameters.";
                    break;
                case 45:
-                   agregat = "Too many function arguments.";
+                   message = "Too many function arguments.";
                    break;
                case 46:
                    cutPoint1 = radek.LastIndexOf("(variable");
-                   temp1 = radek.Substring(cutPoint1 + 10);
-                   agregat = "Unknown array size (variable " + temp1 + ".";
+                   detail1 = radek.Substring(cutPoint1 + 10);
+                   message = "Unknown array size (variable " + detail1 + ".";
                    break;
                case 47:
-                   agregat = "Array sizes do not match, or destination array is too small.";
+                   message = "Array sizes do not match, or destination array is too small.";
                    break;
                case 48:
-                   agregat = "Array dimensions do not match.";
+                   message = "Array dimensions do not match.";
                    break;
                case 49:
-                   agregat = "Invalid line continuation.";
+                   message = "Invalid line continuation.";
                    break;
                case 50:
-                   agregat = "Invalid range.";
+                   message = "Invalid range.";
                    break;
                case 51:
-                   agregat = "Invalid subscript, use \"[ ]\" operators on major dimensions.";
+                   message = "Invalid subscript, use \"[ ]\" operators on major dimensions.";
                    break;
                case 52:
-                   agregat = "Multi-dimensional arrays must be fully initialized.";
+                   message = "Multi-dimensional arrays must be fully initialized.";
                    break;
                case 53:
-                   agregat = "Exceeding maximum number of dimensions.";
+                   message = "Exceeding maximum number of dimensions.";
                    break;
                case 54:
-                   agregat = "Unmatched closing brace (\"}\").";
+                   message = "Unmatched closing brace (\"}\").";
                    break;
                case 55:
-                   agregat = "Start of function body without function header.";
+                   message = "Start of function body without function header.";
                    break;
                case 56:
                    cutPoint1 = radek.LastIndexOf("(variable");
-                   temp1 = radek.Substring(cutPoint1 + 10);
-                   agregat = "Arrays, local variables and function arguments cannot be public (variable " + temp1 + ".";
+                   detail1 = radek.Substring(cutPoint1 + 10);
+                   message = "Arrays, local variables and function arguments cannot be public (variable " + detail1 + ".";
                    break;
                case 57:
-                   agregat = "Unfinished expression before compiler directive.";
+                   message = "Unfinished expression before compiler directive.";
                    break;
                case 58:
-                   agregat = "Duplicate argument; same argument is passed twice.";
+                   message = "Duplicate argument; same argument is passed twice.";
                    break;
                case 59:
                    cutPoint1 = radek.LastIndexOf("(variable");
-                   temp1 = radek.Substring(cutPoint1 + 10);
-                   agregat = "Function argument may not have a default value (variable " + temp1 + ".";
+                   detail1 = radek.Substring(cutPoint1 + 10);
+                   message = "Function argument may not have a default value (variable " + detail1 + ".";
                    break;
                case 60:
-                   agregat = "Multiple [#else] directives between [#if ... #endif].";
+                   message = "Multiple [#else] directives between [#if ... #endif].";
                    break;
                case 61:
-                   agregat = "[#elseif] directive follows an [#else] directive.";
+                   message = "[#elseif] directive follows an [#else] directive.";
                    break;
                case 62:
-                   agregat = "Number of operands does not fit the operator.";
+                   message = "Number of operands does not fit the operator.";
                    break;
                // "of operator" is 11 chars, so the operator starts at cutPoint1 + 12. The length
                // cutPoint2 - cutPoint1 - 13 stops one char before "must be", which drops the
@@ -286,105 +286,105 @@ namespace English
                case 63:
                    cutPoint1 = radek.LastIndexOf("of operator");
                    cutPoint2 = radek.LastIndexOf("must be");
-                   temp1 = radek.Substring(cutPoint1  + 12, cutPoint2 - cutPoint1 - 13);
-                   temp2 = radek.Substring(cutPoint2 + 8);
-                   agregat = "Function result tag of operator " + temp1 + " must be " + temp2 + ".";
+                   detail1 = radek.Substring(cutPoint1  + 12, cutPoint2 - cutPoint1 - 13);
+                   detail2 = radek.Substring(cutPoint2 + 8);
+                   message = "Function result tag of operator " + detail1 + " must be " + detail2 + ".";
                    break;
                case 64:
-                   agregat = "Cannot change predefined operators.";
+                   message = "Cannot change predefined operators.";
                    break;
                case 65:
                    cutPoint1 = radek.LastIndexOf("(argument");
-                   temp2 = radek.Substring(cutPoint1 + 10);
-                   agregat = "Function argument may only have a single tag (argument " + temp2 + ".";
+                   detail2 = radek.Substring(cutPoint1 + 10);
+                   message = "Function argument may only have a single tag (argument " + detail2 + ".";
                    break;
                case 66:
                    cutPoint1 = radek.LastIndexOf("(argument");
-                   temp1 = radek.Substring(cutPoint1 + 10);
-                   agregat = "Function argument may not be a reference argument or an array (argument " + temp1 + ".";
+                   detail1 = radek.Substring(cutPoint1 + 10);
+                   message = "Function argument may not be a reference argument or an array (argument " + detail1 + ".";
                    break;
                case 67:
                    cutPoint1 = radek.LastIndexOf("(variable");
-                   temp1 = radek.Substring(cutPoint1 + 10);
-                   agregat = "Variable cannot be both a reference and an array (variable " + temp1 + ".";
+                   detail1 = radek.Substring(cutPoint1 + 10);
+                   message = "Variable cannot be both a reference and an array (variable " + detail1 + ".";
                    break;
                case 68:
-                   agregat = "Invalid rational number precision in #pragma.";
+                   message = "Invalid rational number precision in #pragma.";
                    break;
                case 69:
-                   agregat = "Rational number format already defined.";
+                   message = "Rational number format already defined.";
                    break;
                case 70:
-                   agregat = "Rational number support was not enabled.";
+                   message = "Rational number support was not enabled.";
                    break;
                case 71:
                    cutPoint1 = radek.LastIndexOf("(function");
-                   temp1 = radek.Substring(cutPoint1 + 10);
-                   agregat = "User-defined operator must be declared before use (function " + temp1 + ".";
+                   detail1 = radek.Substring(cutPoint1 + 10);
+                   message = "User-defined operator must be declared before use (function " + detail1 + ".";
                    break;
                case 72:
-                   agregat = "[sizeof] operator is invalid on [function] symbols.";
+                   message = "[sizeof] operator is invalid on [function] symbols.";
                    break;
                case 73:
                    cutPoint1 = radek.LastIndexOf("(argument");
-                   temp1 = radek.Substring(cutPoint1 + 10);
-                   agregat = "Function argument must be an array (argument " + temp1 + ".";
+                   detail1 = radek.Substring(cutPoint1 + 10);
+                   message = "Function argument must be an array (argument " + detail1 + ".";
                    break;
                case 74:
-                   agregat = "[#define] pattern must start with an alphabetic character.";
+                   message = "[#define] pattern must start with an alphabetic character.";
                    break;
                case 75:
-                   agregat = "Input line too long (after substitutions).";
+                   message = "Input line too long (after substitutions).";
                    break;
                case 76:
-                   agregat = "Syntax error in the expression, or invalid function call.";
+                   message = "Syntax error in the expression, or invalid function call.";
                    break;
                case 77: 
                    // The leading space in " file:" keeps the match off words that merely end in
                    // "file:". The 6-char marker plus one space gives +7. Cases 100 and 101 use the
                    // same offset.
                    cutPoint1 = radek.LastIndexOf(" file:");
-                   temp1 = radek.Substring(cutPoint1 + 7);
-                   agregat = "Malformed UTF-8 encoding, or corrupted file: " + temp1 + ".";
+                   detail1 = radek.Substring(cutPoint1 + 7);
+                   message = "Malformed UTF-8 encoding, or corrupted file: " + detail1 + ".";
                    break;
                case 78:
-                   agregat = "Function uses both [return] and [return <value>].";
+                   message = "Function uses both [return] and [return <value>].";
                    break;
                case 79:
-                   agregat = "Inconsistent return types (array & non-array).";
+                   message = "Inconsistent return types (array & non-array).";
                    break;
                case 80:
                    cutPoint1 = radek.LastIndexOf("(symbol");
-                   temp1 = radek.Substring(cutPoint1 + 8);
-                   agregat = "Unknown symbol, or not a constant symbol (symbol " + temp1 + ".";
+                   detail1 = radek.Substring(cutPoint1 + 8);
+                   message = "Unknown symbol, or not a constant symbol (symbol " + detail1 + ".";
                    break;
                case 81:
                    cutPoint1 = radek.LastIndexOf("(symbol");
-                   temp1 = radek.Substring(cutPoint1 + 8);
-                   agregat = "Cannot take a tag as a default value for an indexed array parameter (symbol " + temp1 + ".";
+                   detail1 = radek.Substring(cutPoint1 + 8);
+                   message = "Cannot take a tag as a default value for an indexed array parameter (symbol " + detail1 + ".";
                    break;
                case 82:
-                   agregat = "User-defined operators and native functions may not have states.";
+                   message = "User-defined operators and native functions may not have states.";
                    break;
                case 83:
                    cutPoint1 = radek.LastIndexOf("(symbol");
-                   temp1 = radek.Substring(cutPoint1 + 8);
-                   agregat = "A function or variable may only belong to a single automaton (symbol " + temp1 + ".";
+                   detail1 = radek.Substring(cutPoint1 + 8);
+                   message = "A function or variable may only belong to a single automaton (symbol " + detail1 + ".";
                    break;
                case 84:
                    cutPoint1 = radek.LastIndexOf("(symbol");
-                   temp1 = radek.Substring(cutPoint1 + 8);
-                   agregat = "State conflict: one of the states is already assigned to another implementation (symbol " + temp1 + ".";
+                   detail1 = radek.Substring(cutPoint1 + 8);
+                   message = "State conflict: one of the states is already assigned to another implementation (symbol " + detail1 + ".";
                    break;
                case 85:
                    cutPoint1 = radek.LastIndexOf("for symbol");
-                   temp1 = radek.Substring(cutPoint1 + 11);
-                   agregat = "No states are defined for symbol " + temp1 + ".";
+                   detail1 = radek.Substring(cutPoint1 + 11);
+                   message = "No states are defined for symbol " + detail1 + ".";
                    break;
                case 86:
                    cutPoint1 = radek.LastIndexOf("unknown automaton");
-                   temp1 = radek.Substring(cutPoint1 + 18);
-                   agregat = "Unknown automaton " + temp1 + ".";
+                   detail1 = radek.Substring(cutPoint1 + 18);
+                   message = "Unknown automaton " + detail1 + ".";
                    break;
                // "unknown state" is 13 chars, so the state name starts at +14. Its length ends one
                // char before "for automaton", which drops the space. "for automaton" is also 13
@@ -392,166 +392,166 @@ namespace English
                case 87:
                    cutPoint1 = radek.LastIndexOf("unknown state");
                    cutPoint2 = radek.LastIndexOf("for automaton");
-                   temp1 = radek.Substring(cutPoint1 + 14, cutPoint2 - cutPoint1 - 15);
-                   temp2 = radek.Substring(cutPoint2 + 14);
-                   agregat = "Unknown state " + temp1 + " for automaton " + temp2 + ".";
+                   detail1 = radek.Substring(cutPoint1 + 14, cutPoint2 - cutPoint1 - 15);
+                   detail2 = radek.Substring(cutPoint2 + 14);
+                   message = "Unknown state " + detail1 + " for automaton " + detail2 + ".";
                    break;
                case 88:
                    cutPoint1 = radek.LastIndexOf("(symbol");
-                   temp1 = radek.Substring(cutPoint1 + 8);
-                   agregat = "Public variables and local variables may not have states (symbol " + temp1 + ".";
+                   detail1 = radek.Substring(cutPoint1 + 8);
+                   message = "Public variables and local variables may not have states (symbol " + detail1 + ".";
                    break;
                case 89:
                    cutPoint1 = radek.LastIndexOf("(symbol");
-                   temp1 = radek.Substring(cutPoint1 + 8);
-                   agregat = "State variables may not be initialized (symbol " + temp1 + ".";
+                   detail1 = radek.Substring(cutPoint1 + 8);
+                   message = "State variables may not be initialized (symbol " + detail1 + ".";
                    break;
                case 90:
                    cutPoint1 = radek.LastIndexOf("(symbol");
-                   temp1 = radek.Substring(cutPoint1 + 8);
-                   agregat = "Public functions may not return arrays (symbol " + temp1 + ".";
+                   detail1 = radek.Substring(cutPoint1 + 8);
+                   message = "Public functions may not return arrays (symbol " + detail1 + ".";
                    break;
                case 91:
                    cutPoint1 = radek.LastIndexOf("(symbol");
-                   temp1 = radek.Substring(cutPoint1 + 8);
-                   agregat = "Ambiguous constant; tag override is required (symbol " + temp1 + ".";
+                   detail1 = radek.Substring(cutPoint1 + 8);
+                   message = "Ambiguous constant; tag override is required (symbol " + detail1 + ".";
                    break;
                case 100:
                    cutPoint1 = radek.LastIndexOf(" file:");
-                   temp1 = radek.Substring(cutPoint1 + 7);
-                   agregat = "Cannot read from file: " + temp1 + ".";
+                   detail1 = radek.Substring(cutPoint1 + 7);
+                   message = "Cannot read from file: " + detail1 + ".";
                    break;
                case 101:
                    cutPoint1 = radek.LastIndexOf(" file:");
-                   temp1 = radek.Substring(cutPoint1 + 7);
-                   agregat = "Cannot write to file: " + temp1 + ".";
+                   detail1 = radek.Substring(cutPoint1 + 7);
+                   message = "Cannot write to file: " + detail1 + ".";
                    break;
                case 102:
                    cutPoint1 = radek.LastIndexOf("overflow:");
-                   temp1 = radek.Substring(cutPoint1 + 10);
-                   agregat = "Table overflow: " + temp1 + ".";
+                   detail1 = radek.Substring(cutPoint1 + 10);
+                   message = "Table overflow: " + detail1 + ".";
                    break;
                case 103:
-                   agregat = "Insufficient memory.";
+                   message = "Insufficient memory.";
                    break;
                case 104:
                    cutPoint1 = radek.LastIndexOf("assembler instruction");
-                   temp1 = radek.Substring(cutPoint1 + 22);
-                   agregat = "Invalid assembler instruction " + temp1 + ".";
+                   detail1 = radek.Substring(cutPoint1 + 22);
+                   message = "Invalid assembler instruction " + detail1 + ".";
                    break;
                case 105:
-                   agregat = "Numeric overflow, exceeding capacity.";
+                   message = "Numeric overflow, exceeding capacity.";
                    break;
                case 106:
                    // The marker "size (" already includes the opening parenthesis, so +6 keeps
                    // nothing of it. The message re-adds "(" itself.
                    cutPoint1 = radek.LastIndexOf("size (");
-                   temp1 = radek.Substring(cutPoint1 + 6);
-                   agregat = "Compiled script exceeds the maximum memory size (" + temp1 + ".";
+                   detail1 = radek.Substring(cutPoint1 + 6);
+                   message = "Compiled script exceeds the maximum memory size (" + detail1 + ".";
                    break;
                case 107:
-                   agregat = "Too many error messages on one line.";
+                   message = "Too many error messages on one line.";
                    break;
                case 108:
-                   agregat = "Codepage mapping file not found.";
+                   message = "Codepage mapping file not found.";
                    break;
                case 109:
                    cutPoint1 = radek.LastIndexOf("path:");
-                   temp1 = radek.Substring(cutPoint1 + 6);
-                   agregat = "Invalid path: " + temp1 + ".";
+                   detail1 = radek.Substring(cutPoint1 + 6);
+                   message = "Invalid path: " + detail1 + ".";
                    break;
                case 110:
                    cutPoint1 = radek.LastIndexOf("failed:");
-                   temp1 = radek.Substring(cutPoint1 + 8);
-                   agregat = "Assertion failed: " + temp1 + ".";
+                   detail1 = radek.Substring(cutPoint1 + 8);
+                   message = "Assertion failed: " + detail1 + ".";
                    break;
                case 111:
                    cutPoint1 = radek.LastIndexOf("error:");
-                   temp1 = radek.Substring(cutPoint1 + 7);
-                   agregat = "User error: " + temp1 + ".";
+                   detail1 = radek.Substring(cutPoint1 + 7);
+                   message = "User error: " + detail1 + ".";
                    break;
                case 112:
                    cutPoint1 = radek.LastIndexOf("limit by");
-                   temp1 = radek.Substring(cutPoint1 + 9);
-                   agregat = "Overlay function exceeds limit by " + temp1 + ".";
+                   detail1 = radek.Substring(cutPoint1 + 9);
+                   message = "Overlay function exceeds limit by " + detail1 + ".";
                    break;
                // "symbol " already ends in a space, so +7 lands on the name, and the name runs up
                // to " is truncated". The 17-char span " is truncated to " is skipped with +17.
-               // temp2 runs up to the space before "characters".
+               // detail2 runs up to the space before "characters".
                case 200:
                    cutPoint1 = radek.LastIndexOf("symbol ");
                    cutPoint2 = radek.LastIndexOf(" is truncated");
                    cutPoint3 = radek.LastIndexOf("characters");
-                   temp1 = radek.Substring(cutPoint1 + 7, cutPoint2 - cutPoint1 - 7);
-                   temp2 = radek.Substring(cutPoint2 + 17, cutPoint3 - cutPoint2 - 18);
-                   agregat = "Symbol " + temp1 + " is truncated to " + temp2 + " characters.";
+                   detail1 = radek.Substring(cutPoint1 + 7, cutPoint2 - cutPoint1 - 7);
+                   detail2 = radek.Substring(cutPoint2 + 17, cutPoint3 - cutPoint2 - 18);
+                   message = "Symbol " + detail1 + " is truncated to " + detail2 + " characters.";
                    break;
                case 201:
                    cutPoint1 = radek.LastIndexOf("(symbol");
-                   temp1 = radek.Substring(cutPoint1 + 8);
-                   agregat = "Redefinition of constant/macro (symbol " + temp1 + ".";
+                   detail1 = radek.Substring(cutPoint1 + 8);
+                   message = "Redefinition of constant/macro (symbol " + detail1 + ".";
                    break;
                case 202:
-                   agregat = "Number of arguments does not match definition.";
+                   message = "Number of arguments does not match definition.";
                    break;
                case 203:
                    cutPoint1 = radek.LastIndexOf("used:");
-                   temp1 = radek.Substring(cutPoint1 + 6); 
-                   agregat = "Symbol is never used: " + temp1 + ".";
+                   detail1 = radek.Substring(cutPoint1 + 6); 
+                   message = "Symbol is never used: " + detail1 + ".";
                    break;
                case 204:
                    cutPoint1 = radek.LastIndexOf("used:");
-                   temp1 = radek.Substring(cutPoint1 + 6);
-                   agregat = "Symbol is assigned a value that is never used: " + temp1 + ".";
+                   detail1 = radek.Substring(cutPoint1 + 6);
+                   message = "Symbol is assigned a value that is never used: " + detail1 + ".";
                    break;
                case 205:
-                   agregat = "Redundant code: constant expression is zero.";
+                   message = "Redundant code: constant expression is zero.";
                    break;
                case 206:
-                   agregat = "Redundant test: constant expression is non-zero.";
+                   message = "Redundant test: constant expression is non-zero.";
                    break;
                case 207:
-                   agregat = "Unknown #pragma.";
+                   message = "Unknown #pragma.";
                    break;
                case 208:
-                   agregat = "Function with tag result used before definition, forcing reparse.";
+                   message = "Function with tag result used before definition, forcing reparse.";
                    break;
                case 209:
                    cutPoint1 = radek.LastIndexOf("function");
                    cutPoint2 = radek.LastIndexOf(" should return");
-                   temp1 = radek.Substring(cutPoint1 + 9, cutPoint2 - cutPoint1 - 9);
-                   agregat = "Function " + temp1 + " should return a value.";
+                   detail1 = radek.Substring(cutPoint1 + 9, cutPoint2 - cutPoint1 - 9);
+                   message = "Function " + detail1 + " should return a value.";
                    break;
                case 210:
                    cutPoint1 = radek.LastIndexOf("initialization:");
-                   temp1 = radek.Substring(cutPoint1 + 16);
-                   agregat = "Possible use of symbol before initialization: " + temp1 + ".";
+                   detail1 = radek.Substring(cutPoint1 + 16);
+                   message = "Possible use of symbol before initialization: " + detail1 + ".";
                    break;
                case 211:
-                   agregat = "Possibly unintended assignment.";
+                   message = "Possibly unintended assignment.";
                    break;
                case 212:
-                   agregat = "Possibly unintended bitwise operation.";
+                   message = "Possibly unintended bitwise operation.";
                    break;
                case 213:
-                   agregat = "Tag mismatch.";
+                   message = "Tag mismatch.";
                    break;
                case 214:
                    cutPoint1 = radek.LastIndexOf("intended:");
-                   temp1 = radek.Substring(cutPoint1 + 10);
-                   agregat = "Possibly a \"const\" array argument was intended: " + temp1 + ".";
+                   detail1 = radek.Substring(cutPoint1 + 10);
+                   message = "Possibly a \"const\" array argument was intended: " + detail1 + ".";
                    break;
                case 215:
-                   agregat = "Expression has no effect.";
+                   message = "Expression has no effect.";
                    break;
                case 216:
-                   agregat = "Nested comment.";
+                   message = "Nested comment.";
                    break;
                case 217:
-                   agregat = "Loose indentation.";
+                   message = "Loose indentation.";
                    break;
                case 218:
-                   agregat = "Old style prototypes used with optional semicolumns.";
+                   message = "Old style prototypes used with optional semicolumns.";
                    break;
                // The name lies between "local variable " (14 chars + space = 15) and " shadows a".
                // Because the end marker starts with a space, the length needs no extra adjustment.
@@ -559,51 +559,51 @@ namespace English
                case 219:
                    cutPoint1 = radek.LastIndexOf("local variable");
                    cutPoint2 = radek.LastIndexOf(" shadows a");
-                   temp1 = radek.Substring(cutPoint1 + 15, cutPoint2 - cutPoint1 - 15);
-                   agregat = "Local variable " + temp1 + " shadows a variable at a preceding level.";
+                   detail1 = radek.Substring(cutPoint1 + 15, cutPoint2 - cutPoint1 - 15);
+                   message = "Local variable " + detail1 + " shadows a variable at a preceding level.";
                    break;
                case 220:
-                   agregat = "Expression with tag override must appear between parentheses.";
+                   message = "Expression with tag override must appear between parentheses.";
                    break;
                case 221:
                    // "label name" is 10 chars, so the name starts at +11 and ends at the space
                    // that begins " shadows tag".
                    cutPoint1 = radek.LastIndexOf("label name");
                    cutPoint2 = radek.LastIndexOf(" shadows tag");
-                   temp1 = radek.Substring(cutPoint1 + 11, cutPoint2 - cutPoint1 - 11);
-                   agregat = "Label name " + temp1 + " shadows tag name.";
+                   detail1 = radek.Substring(cutPoint1 + 11, cutPoint2 - cutPoint1 - 11);
+                   message = "Label name " + detail1 + " shadows tag name.";
                    break;
                case 222:
-                   agregat = "Number of digits exceeds rational number precision.";
+                   message = "Number of digits exceeds rational number precision.";
                    break;
                case 223:
                    cutPoint1 = radek.LastIndexOf("(symbol");
-                   temp1 = radek.Substring(cutPoint1 + 8);
-                   agregat = "Redundant [sizeof]: argument size is always 1 (symbol " + temp1 + ".";
+                   detail1 = radek.Substring(cutPoint1 + 8);
+                   message = "Redundant [sizeof]: argument size is always 1 (symbol " + detail1 + ".";
                    break;
                case 224:
                    cutPoint1 = radek.LastIndexOf("(symbol");
-                   temp1 = radek.Substring(cutPoint1 + 8);
-                   agregat = "Indeterminate array size in [sizeof] expression (symbol " + temp1 + ".";
+                   detail1 = radek.Substring(cutPoint1 + 8);
+                   message = "Indeterminate array size in [sizeof] expression (symbol " + detail1 + ".";
                    break;
                case 225:
-                   agregat = "Unreachable code.";
+                   message = "Unreachable code.";
                    break;
                case 226:
                    cutPoint1 = radek.LastIndexOf("(symbol");
-                   temp1 = radek.Substring(cutPoint1 + 8);
-                   agregat = "A variable is assigned to itself (symbol " + temp1 +".";
+                   detail1 = radek.Substring(cutPoint1 + 8);
+                   message = "A variable is assigned to itself (symbol " + detail1 +".";
                    break;
                case 227:
-                   agregat = "More initiallers than enum fields.";
+                   message = "More initiallers than enum fields.";
                    break;
                case 228:
-                   agregat = "Length of initialler exceeds size of the enum field.";
+                   message = "Length of initialler exceeds size of the enum field.";
                    break;
                case 229:
                    cutPoint1 = radek.LastIndexOf("(symbol");
-                   temp1 = radek.Substring(cutPoint1 + 8);
-                   agregat = "Index tag mismatch (symbol " + temp1 + ".";
+                   detail1 = radek.Substring(cutPoint1 + 8);
+                   message = "Index tag mismatch (symbol " + detail1 + ".";
                    break;
                // "for state" (9 chars) gives +10, and " in function" (12 chars) gives +13. The
                // function name ends at the last ", no". Because that search is from the end, a ",
@@ -613,52 +613,52 @@ namespace English
                    cutPoint1 = radek.LastIndexOf("for state");
                    cutPoint2 = radek.LastIndexOf(" in function");
                    cutPoint3 = radek.LastIndexOf(", no");
-                   temp1 = radek.Substring(cutPoint1 + 10, cutPoint2 - cutPoint1 - 10);
-                   temp2 = radek.Substring(cutPoint2 + 13, cutPoint3 - cutPoint2 - 13);
-                   agregat = "No implementation for state " + temp1 + " in function " + temp2 + ", no fall-back.";
+                   detail1 = radek.Substring(cutPoint1 + 10, cutPoint2 - cutPoint1 - 10);
+                   detail2 = radek.Substring(cutPoint2 + 13, cutPoint3 - cutPoint2 - 13);
+                   message = "No implementation for state " + detail1 + " in function " + detail2 + ", no fall-back.";
                    break;
                case 231:
-                   agregat = "State specification on forward declaration is ignored.";
+                   message = "State specification on forward declaration is ignored.";
                    break;
                case 232:
-                   agregat = "Output file is written, but with compact encoding disabled.";
+                   message = "Output file is written, but with compact encoding disabled.";
                    break;
                case 233:
                    cutPoint1 = radek.LastIndexOf("state variable");
                    cutPoint2 = radek.LastIndexOf(" shadows a");
-                   temp1 = radek.Substring(cutPoint1 + 15, cutPoint2 - cutPoint1 - 15);
-                   agregat = "State variable " + temp1 + " shadows a global variable.";
+                   detail1 = radek.Substring(cutPoint1 + 15, cutPoint2 - cutPoint1 - 15);
+                   message = "State variable " + detail1 + " shadows a global variable.";
                    break;
                case 234:
                    // ") " is searched from the end of the whole line. If the deprecation note
                    // itself contains ") ", the symbol cut runs past the real closing parenthesis.
-                   // temp2 is the note after it.
+                   // detail2 is the note after it.
                    cutPoint1 = radek.LastIndexOf("(symbol");
                    cutPoint2 = radek.LastIndexOf(") ");
-                   temp1 = radek.Substring(cutPoint1 + 8, cutPoint2 - cutPoint1 - 8);
-                   temp2 = radek.Substring(cutPoint2 + 2);
-                   agregat = "Function is deprecated (symbol " + temp1 + ") " + temp2 + ".";
+                   detail1 = radek.Substring(cutPoint1 + 8, cutPoint2 - cutPoint1 - 8);
+                   detail2 = radek.Substring(cutPoint2 + 2);
+                   message = "Function is deprecated (symbol " + detail1 + ") " + detail2 + ".";
                    break;
                case 235:
                    cutPoint1 = radek.LastIndexOf("(symbol");
-                   temp1 = radek.Substring(cutPoint1 + 8);
-                   agregat = "Public function lacks forward declaration (symbol " + temp1 + ".";
+                   detail1 = radek.Substring(cutPoint1 + 8);
+                   message = "Public function lacks forward declaration (symbol " + detail1 + ".";
                    break;
                case 236:
-                   agregat = "Unknown parameter in substitution (incorrect #define pattern).";
+                   message = "Unknown parameter in substitution (incorrect #define pattern).";
                    break;
                case 237:
                    cutPoint1 = radek.LastIndexOf("recursive function");
-                   temp1 = radek.Substring(cutPoint1 + 19);
-                   agregat = "Recursive function " + temp1 + ".";
+                   detail1 = radek.Substring(cutPoint1 + 19);
+                   message = "Recursive function " + detail1 + ".";
                    break;
 
                // Codes not listed, such as 92-99 and 113-199, fall through to here.
                default:
-                   agregat = "Unknown error";
+                   message = "Unknown error";
                    break;
            }
-           return agregat;
+           return message;
        }
 
 
