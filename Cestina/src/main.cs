@@ -33,7 +33,6 @@ namespace Cestina
 				vystup = "Scpack does not like empty strings.";
 				break;
 				case 1:
-				indexOd = radek.LastIndexOf("expected");
 				indexTo = radek.LastIndexOf("expected token:");
 				indexOd = radek.LastIndexOf(", but found");
 				// The offset 16 skips "expected token:" (15 chars) plus one space, and 12 skips ",

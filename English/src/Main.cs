@@ -44,10 +44,8 @@ namespace English
                    break;
                // The token text sits between "expected token:" (15 chars, +1 for the space = 16)
                // and ", but found" (11 chars, +1 = 12). For example, if cutPoint2 = 10 and
-               // cutPoint3 = 30, detail1 = radek.Substring(26, 4). cutPoint1 is computed but never
-               // read.
+               // cutPoint3 = 30, detail1 = radek.Substring(26, 4).
                case 1:
-                   cutPoint1 = radek.LastIndexOf("expected");
                    cutPoint2 = radek.LastIndexOf("expected token:");
                    cutPoint3 = radek.LastIndexOf(", but found");
                    detail1 = radek.Substring(cutPoint2 + 16, cutPoint3 - cutPoint2 - 16);
