@@ -375,8 +375,8 @@ namespace Cestina
 				indexOd = radek.LastIndexOf("unknown state");
 				indexTo = radek.LastIndexOf("for automaton");
 				// The offset 14 skips "unknown state" plus a space. The length indexTo-indexOd-15
-				// ends before the space
-				// ahead of "for automaton". The offset 14 skips "for automaton" plus a space.
+				// ends before the space ahead of "for automaton". The offset 14 skips "for
+				// automaton" plus a space.
 				pom = radek.Substring(indexOd+14,indexTo-indexOd-15);
 				pom2 = radek.Substring(indexTo+14);
 				vystup = "Neznámý stav "+pom+" pro automat "+pom2+".";
